@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Otaliastudios.Zoom
 {
@@ -149,5 +150,262 @@ namespace Com.Otaliastudios.Zoom
 		[Register ("zoomTo", "(FZ)V", "GetZoomTo_FZHandler:Com.Otaliastudios.Zoom.IZoomApiInvoker, LORLAVIO.Xamarin.ZoomLayout")]
 		void ZoomTo (float p0, bool p1);
 
+	}
+
+	/// <summary>
+	/// Forwards IZoomApi's calls to a Java object that implements com.otaliastudios.zoom.ZoomApi;
+	/// Java.Lang.Object.GetObject&lt;IZoomApi&gt; makes it, as the interface's Register attribute names it.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/otaliastudios/zoom/ZoomApi", DoNotGenerateAcw=true)]
+	internal partial class IZoomApiInvoker : global::Java.Lang.Object, IZoomApi {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/otaliastudios/zoom/ZoomApi", typeof (IZoomApiInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, _members.JniPeerType.PeerReference.Handle))
+				throw new InvalidCastException ("Unable to convert instance to type 'com.otaliastudios.zoom.ZoomApi'.");
+			return handle;
+		}
+
+		public IZoomApiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+		}
+
+		public unsafe global::Com.Otaliastudios.Zoom.AbsolutePoint Pan {
+			get {
+				const string __id = "getPan.()Lcom/otaliastudios/zoom/AbsolutePoint;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Otaliastudios.Zoom.AbsolutePoint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe float PanX {
+			get {
+				const string __id = "getPanX.()F";
+				var __rm = _members.InstanceMethods.InvokeAbstractSingleMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		public unsafe float PanY {
+			get {
+				const string __id = "getPanY.()F";
+				var __rm = _members.InstanceMethods.InvokeAbstractSingleMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		public unsafe float RealZoom {
+			get {
+				const string __id = "getRealZoom.()F";
+				var __rm = _members.InstanceMethods.InvokeAbstractSingleMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		public unsafe float Zoom {
+			get {
+				const string __id = "getZoom.()F";
+				var __rm = _members.InstanceMethods.InvokeAbstractSingleMethod (__id, this, null);
+				return __rm;
+			}
+		}
+
+		public unsafe bool CancelAnimations ()
+		{
+			const string __id = "cancelAnimations.()Z";
+			var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			return __rm;
+		}
+
+		public unsafe void MoveTo (float p0, float p1, float p2, bool p3)
+		{
+			const string __id = "moveTo.(FFFZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			__args [3] = new JniArgumentValue (p3);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void PanBy (float p0, float p1, bool p2)
+		{
+			const string __id = "panBy.(FFZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void PanTo (float p0, float p1, bool p2)
+		{
+			const string __id = "panTo.(FFZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void RealZoomTo (float p0, bool p1)
+		{
+			const string __id = "realZoomTo.(FZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetAlignment (int p0)
+		{
+			const string __id = "setAlignment.(I)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetAllowFlingInOverscroll (bool p0)
+		{
+			const string __id = "setAllowFlingInOverscroll.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetAnimationDuration (long p0)
+		{
+			const string __id = "setAnimationDuration.(J)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetFlingEnabled (bool p0)
+		{
+			const string __id = "setFlingEnabled.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetHorizontalPanEnabled (bool p0)
+		{
+			const string __id = "setHorizontalPanEnabled.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetMaxZoom (float p0, int p1)
+		{
+			const string __id = "setMaxZoom.(FI)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetMinZoom (float p0, int p1)
+		{
+			const string __id = "setMinZoom.(FI)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetOverPinchable (bool p0)
+		{
+			const string __id = "setOverPinchable.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetOverScrollHorizontal (bool p0)
+		{
+			const string __id = "setOverScrollHorizontal.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetOverScrollVertical (bool p0)
+		{
+			const string __id = "setOverScrollVertical.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetTransformation (int p0)
+		{
+			const string __id = "setTransformation.(I)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetTransformation (int p0, int p1)
+		{
+			const string __id = "setTransformation.(II)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetVerticalPanEnabled (bool p0)
+		{
+			const string __id = "setVerticalPanEnabled.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void SetZoomEnabled (bool p0)
+		{
+			const string __id = "setZoomEnabled.(Z)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void ZoomBy (float p0, bool p1)
+		{
+			const string __id = "zoomBy.(FZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		public unsafe void ZoomIn ()
+		{
+			const string __id = "zoomIn.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void ZoomOut ()
+		{
+			const string __id = "zoomOut.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void ZoomTo (float p0, bool p1)
+		{
+			const string __id = "zoomTo.(FZ)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
 	}
 }
