@@ -141,7 +141,7 @@ namespace Java.Interop
 
 		public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaObject self, JniArgumentValue* parameters)
 		{
-			Invoke (encodedMember, self, parameters);
+			InvokeNonvirtualVoidMethod (encodedMember, self, parameters);
 		}
 
 		// encodedMember is "name.signature", e.g. "getX.()F".
